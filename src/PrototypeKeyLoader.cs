@@ -1,0 +1,35 @@
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+
+[System.Serializable]
+public class PrototypeKeyLoader : MonoBehaviour 
+{
+	private bool canPressKey;
+		
+	/// <summary>
+	/// Button 3 loads "PROTOYPE" and button 0 loads "sad", each only on its press frame while a
+	/// zone has set the flag.
+	/// </summary>
+	public virtual void Update() {
+		bool trueValue = true;
+		if (true == Input.GetKeyDown(KeyCode.JoystickButton3) && this.canPressKey == trueValue) {
+			Debug.Log("Pressed key in area");
+			Application.LoadLevel("PROTOYPE");
+		}
+		if (true == Input.GetKeyDown(KeyCode.JoystickButton0) && this.canPressKey == trueValue) {
+			Debug.Log("Pressed key in area");
+			Application.LoadLevel("sad");
+		}
+	}
+	
+	/// <summary>
+	/// Called by SendMessage from trigger zones: true on entry, false on exit.
+	/// </summary>
+	public virtual void ToggleButton(bool state) {
+		Debug.Log(RuntimeServices.op_Addition("ToggleButton() called with value of ", state.ToString()));
+		this.canPressKey = state;
+	}
+	
+	public virtual void Main() {}
+}

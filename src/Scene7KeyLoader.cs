@@ -1,0 +1,35 @@
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+
+[System.Serializable]
+public class Scene7KeyLoader : MonoBehaviour 
+{
+	private bool canPressKey;
+		
+	/// <summary>
+	/// Button 3 loads "scene7" and button 0 loads "scene7.1", each only on its press frame while a
+	/// zone has set the flag.
+	/// </summary>
+	public virtual void Update() {
+		bool trueValue = true;
+		if (true == Input.GetKeyDown(KeyCode.JoystickButton3) && this.canPressKey == trueValue) {
+			Debug.Log("Pressed key in area");
+			Application.LoadLevel("scene7");
+		}
+		if (true == Input.GetKeyDown(KeyCode.JoystickButton0) && this.canPressKey == trueValue) {
+			Debug.Log("Pressed key in area");
+			Application.LoadLevel("scene7.1");
+		}
+	}
+	
+	/// <summary>
+	/// Called by SendMessage from trigger zones: true on entry, false on exit.
+	/// </summary>
+	public virtual void ToggleButton(bool state) {
+		Debug.Log(RuntimeServices.op_Addition("ToggleButton() called with value of ", state.ToString()));
+		this.canPressKey = state;
+	}
+	
+	public virtual void Main() {}
+}
