@@ -12,9 +12,10 @@ if (args.Length < 2) {
 	return 2;
 }
 Assembly scripts = typeof(collide).Assembly;
-foreach (string name in new[] { args[0], args[1] }) {
-	if (scripts.GetType(name) == null) {
-		Console.WriteLine("no script named " + name + " in src/");
+Type[] zoneAndScript = { scripts.GetType(args[0]), scripts.GetType(args[1]) };
+for (int i = 0; i < 2; i++) {
+	if (zoneAndScript[i] == null) {
+		Console.WriteLine("no script named " + args[i] + " in src/");
 		return 2;
 	}
 }
@@ -31,11 +32,11 @@ player.tag = "Player";
 Collider playerCollider = player.AddComponent<Collider>();
 player.AddComponent<Animator>();
 player.AddComponent<AudioSource>();
-player.AddComponent(scripts.GetType(args[1]));
+player.AddComponent(zoneAndScript[1]);
 GameObject road = new GameObject("tip1road");
 road.AddComponent<Animation>();
 GameObject zone = new GameObject("Zone");
-zone.AddComponent(scripts.GetType(args[0]));
+zone.AddComponent(zoneAndScript[0]);
 GameObject[] scene = { player, road, zone };
 int frame = 0;
 
