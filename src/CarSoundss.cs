@@ -17,8 +17,7 @@ public class CarSoundss : MonoBehaviour
 	/// ToggleButton, which the trigger zones call by SendMessage.
 	/// </summary>
 	public virtual void Update() {
-		bool trueValue = true;
-		if (this.canPressKey == trueValue) {
+		if (this.canPressKey) {
 			Debug.Log("Pressed key in area");
 			this.CarCrash.Play();
 		}

@@ -8,9 +8,8 @@ public class RestartSceneTrigger : MonoBehaviour
 	private bool canPressKey;
 		
 	public virtual void Update() {
-		bool trueValue = true;
 		// No button press is needed here: "restart" loads on the first frame the flag is true.
-		if (this.canPressKey == trueValue) {
+		if (this.canPressKey) {
 			Debug.Log("Pressed key in area");
 			Application.LoadLevel("restart");
 		}

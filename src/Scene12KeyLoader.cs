@@ -12,12 +12,11 @@ public class Scene12KeyLoader : MonoBehaviour
 	/// zone has set the flag.
 	/// </summary>
 	public virtual void Update() {
-		bool trueValue = true;
-		if (true == Input.GetKeyDown(KeyCode.JoystickButton3) && this.canPressKey == trueValue) {
+		if (Input.GetKeyDown(KeyCode.JoystickButton3) && this.canPressKey) {
 			Debug.Log("Pressed key in area");
 			Application.LoadLevel("12.1");
 		}
-		if (true == Input.GetKeyDown(KeyCode.JoystickButton0) && this.canPressKey == trueValue) {
+		if (Input.GetKeyDown(KeyCode.JoystickButton0) && this.canPressKey) {
 			Debug.Log("Pressed key in area");
 			Application.LoadLevel("scene12");
 		}

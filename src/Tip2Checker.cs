@@ -17,8 +17,7 @@ public class Tip2Checker : MonoBehaviour
 	/// tip2End sends.
 	/// </summary>
 	public virtual void Update() {
-		bool trueValue = true;
-		if (this.canAnim2 == trueValue)
+		if (this.canAnim2)
 			this.tipp2.Play("tip2");
 	}
 	

@@ -17,8 +17,7 @@ public class tip10checker : MonoBehaviour
 	/// tip10End sends.
 	/// </summary>
 	public virtual void Update() {
-		bool trueValue = true;
-		if (this.canAnim10 == trueValue)
+		if (this.canAnim10)
 			this.tipp10.Play("tip10");
 	}
 	

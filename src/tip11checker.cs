@@ -17,8 +17,7 @@ public class tip11checker : MonoBehaviour
 	/// tip11End sends.
 	/// </summary>
 	public virtual void Update() {
-		bool trueValue = true;
-		if (this.canAnim11 == trueValue)
+		if (this.canAnim11)
 			this.tipp11.Play("tip11");
 	}
 	

@@ -17,8 +17,7 @@ public class tip12checker : MonoBehaviour
 	/// tip12End sends.
 	/// </summary>
 	public virtual void Update() {
-		bool trueValue = true;
-		if (this.canAnim12 == trueValue)
+		if (this.canAnim12)
 			this.tipp12.Play("tip12");
 	}
 	

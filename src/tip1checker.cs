@@ -24,8 +24,7 @@ public class tip1checker : MonoBehaviour
 	/// it.
 	/// </summary>
 	public virtual void Update() {
-		bool trueValue = true;
-		if (this.canAnim1 == trueValue)
+		if (this.canAnim1)
 			this.tipp1.Play("tip1");
 	}
 	

@@ -17,8 +17,7 @@ public class tip3checker : MonoBehaviour
 	/// tip3End sends.
 	/// </summary>
 	public virtual void Update() {
-		bool trueValue = true;
-		if (this.canAnim3 == trueValue)
+		if (this.canAnim3)
 			this.tipp3.Play("tip3");
 	}
 	

@@ -17,8 +17,7 @@ public class tip4checker : MonoBehaviour
 	/// tip4End sends.
 	/// </summary>
 	public virtual void Update() {
-		bool trueValue = true;
-		if (this.canAnim4 == trueValue)
+		if (this.canAnim4)
 			this.tipp4.Play("tip4");
 	}
 	

@@ -17,8 +17,7 @@ public class tip5checker : MonoBehaviour
 	/// tip5End sends.
 	/// </summary>
 	public virtual void Update() {
-		bool trueValue = true;
-		if (this.canAnim5 == trueValue)
+		if (this.canAnim5)
 			this.tipp5.Play("tip5");
 	}
 	

@@ -17,8 +17,7 @@ public class tip6checker : MonoBehaviour
 	/// tip6End sends.
 	/// </summary>
 	public virtual void Update() {
-		bool trueValue = true;
-		if (this.canAnim6 == trueValue)
+		if (this.canAnim6)
 			this.tipp6.Play("tip6");
 	}
 	

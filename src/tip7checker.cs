@@ -17,8 +17,7 @@ public class tip7checker : MonoBehaviour
 	/// tip7End sends.
 	/// </summary>
 	public virtual void Update() {
-		bool trueValue = true;
-		if (this.canAnim7 == trueValue)
+		if (this.canAnim7)
 			this.tipp7.Play("tip7");
 	}
 	

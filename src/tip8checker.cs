@@ -17,8 +17,7 @@ public class tip8checker : MonoBehaviour
 	/// tip8End sends.
 	/// </summary>
 	public virtual void Update() {
-		bool trueValue = true;
-		if (this.canAnim8 == trueValue)
+		if (this.canAnim8)
 			this.tipp8.Play("tip8");
 	}
 	

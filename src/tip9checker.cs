@@ -17,8 +17,7 @@ public class tip9checker : MonoBehaviour
 	/// by a matching trigger.
 	/// </summary>
 	public virtual void Update() {
-		bool trueValue = true;
-		if (this.canAnim9 == trueValue)
+		if (this.canAnim9)
 			this.tipp9.Play("tip9");
 	}
 	public virtual void tip9(bool state) {
