@@ -9,7 +9,7 @@ public class CarSoundss : MonoBehaviour
 	public AudioSource CarCrash;
 		
 	public virtual void Start() {
-		this.CarCrash = (AudioSource)this.GetComponent(typeof(AudioSource));
+		this.CarCrash = this.GetComponent<AudioSource>();
 	}
 	
 	/// <summary>

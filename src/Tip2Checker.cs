@@ -9,7 +9,7 @@ public class Tip2Checker : MonoBehaviour
 	public Animator tipp2;
 		
 	public virtual void Start() {
-		this.tipp2 = (Animator)this.GetComponent(typeof(Animator));
+		this.tipp2 = this.GetComponent<Animator>();
 	}
 	
 	/// <summary>

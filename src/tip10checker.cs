@@ -9,7 +9,7 @@ public class tip10checker : MonoBehaviour
 	public Animator tipp10;
 		
 	public virtual void Start() {
-		this.tipp10 = (Animator)this.GetComponent(typeof(Animator));
+		this.tipp10 = this.GetComponent<Animator>();
 	}
 	
 	/// <summary>

@@ -9,7 +9,7 @@ public class tip11checker : MonoBehaviour
 	public Animator tipp11;
 		
 	public virtual void Start() {
-		this.tipp11 = (Animator)this.GetComponent(typeof(Animator));
+		this.tipp11 = this.GetComponent<Animator>();
 	}
 	
 	/// <summary>

@@ -9,7 +9,7 @@ public class tip12checker : MonoBehaviour
 	public Animator tipp12;
 		
 	public virtual void Start() {
-		this.tipp12 = (Animator)this.GetComponent(typeof(Animator));
+		this.tipp12 = this.GetComponent<Animator>();
 	}
 	
 	/// <summary>

@@ -15,8 +15,8 @@ public class tip1checker : MonoBehaviour
 	/// Update.
 	/// </summary>
 	public virtual void Start() {
-		this.tipp1 = (Animator)this.GetComponent(typeof(Animator));
-		this.tipp2 = (Animator)this.GetComponent(typeof(Animator));
+		this.tipp1 = this.GetComponent<Animator>();
+		this.tipp2 = this.GetComponent<Animator>();
 	}
 	
 	/// <summary>

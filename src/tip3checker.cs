@@ -9,7 +9,7 @@ public class tip3checker : MonoBehaviour
 	public Animator tipp3;
 		
 	public virtual void Start() {
-		this.tipp3 = (Animator)this.GetComponent(typeof(Animator));
+		this.tipp3 = this.GetComponent<Animator>();
 	}
 	
 	/// <summary>

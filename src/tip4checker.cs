@@ -9,7 +9,7 @@ public class tip4checker : MonoBehaviour
 	public Animator tipp4;
 		
 	public virtual void Start() {
-		this.tipp4 = (Animator)this.GetComponent(typeof(Animator));
+		this.tipp4 = this.GetComponent<Animator>();
 	}
 	
 	/// <summary>

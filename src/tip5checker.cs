@@ -9,7 +9,7 @@ public class tip5checker : MonoBehaviour
 	public Animator tipp5;
 		
 	public virtual void Start() {
-		this.tipp5 = (Animator)this.GetComponent(typeof(Animator));
+		this.tipp5 = this.GetComponent<Animator>();
 	}
 	
 	/// <summary>

@@ -9,7 +9,7 @@ public class tip6checker : MonoBehaviour
 	public Animator tipp6;
 		
 	public virtual void Start() {
-		this.tipp6 = (Animator)this.GetComponent(typeof(Animator));
+		this.tipp6 = this.GetComponent<Animator>();
 	}
 	
 	/// <summary>

@@ -9,7 +9,7 @@ public class tip7checker : MonoBehaviour
 	public Animator tipp7;
 		
 	public virtual void Start() {
-		this.tipp7 = (Animator)this.GetComponent(typeof(Animator));
+		this.tipp7 = this.GetComponent<Animator>();
 	}
 	
 	/// <summary>

@@ -9,7 +9,7 @@ public class tip8checker : MonoBehaviour
 	public Animator tipp8;
 		
 	public virtual void Start() {
-		this.tipp8 = (Animator)this.GetComponent(typeof(Animator));
+		this.tipp8 = this.GetComponent<Animator>();
 	}
 	
 	/// <summary>

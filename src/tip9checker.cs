@@ -9,7 +9,7 @@ public class tip9checker : MonoBehaviour
 	public Animator tipp9;
 		
 	public virtual void Start() {
-		this.tipp9 = (Animator)this.GetComponent(typeof(Animator));
+		this.tipp9 = this.GetComponent<Animator>();
 	}
 	
 	/// <summary>

@@ -87,8 +87,8 @@ namespace UnityEngine
 			get { return this.gameObject.tag; }
 		}
 
-		public virtual Component GetComponent(Type type) {
-			return this.gameObject.GetComponent(type);
+		public virtual T GetComponent<T>() where T : Component {
+			return this.gameObject.GetComponent<T>();
 		}
 	}
 
