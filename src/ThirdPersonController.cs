@@ -19,14 +19,14 @@ public class ThirdPersonController : MonoBehaviour
 		this.speed += 1;
 		// The raw axis is -1, 0 or 1, and the step is deltaTime times axis times speed.
 		float newX = this.transform.position.x + (Time.deltaTime * horizontalMove * this.speed);
-		Vector3 temp_Transform = this.transform.position;
-		temp_Transform.x = newX;
-		this.transform.position = temp_Transform;
+		Vector3 positionWithNewX = this.transform.position;
+		positionWithNewX.x = newX;
+		this.transform.position = positionWithNewX;
 		
 		float newZ = this.transform.position.z + (Time.deltaTime * verticalMove * this.speed);
-		Vector3 temp_Position = this.transform.position;
-		temp_Position.z = newZ;
-		this.transform.position = temp_Position;
+		Vector3 positionWithNewZ = this.transform.position;
+		positionWithNewZ.z = newZ;
+		this.transform.position = positionWithNewZ;
 		
 	}
 	
