@@ -54,12 +54,8 @@ namespace UnityEngine
 			return (T)this.AddComponent(typeof(T));
 		}
 
-		public virtual Component GetComponent(Type type) {
-			return this.components.Find(component => type.IsInstanceOfType(component));
-		}
-
 		public virtual T GetComponent<T>() where T : Component {
-			return (T)this.GetComponent(typeof(T));
+			return (T)this.components.Find(component => component is T);
 		}
 
 		/// <summary>
